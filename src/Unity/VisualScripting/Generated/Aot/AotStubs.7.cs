@@ -12,8 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
   /// and its invoker, and the class and every method carry [Preserve] so the managed code stripper
   /// keeps them and what they reference. Any stub added here needs the same attribute.
   /// </summary>
-  [Preserve]
-  public class AotStubs
+  public partial class AotStubs
   {
     /// <summary>
     /// Truth test stub. The operand is typed UnityEngine.Object rather than the component named in

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// even though no caller is shown.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method name follows the pattern namespace, type, operator. The body exists to be

@@ -1,0 +1,6 @@
+/// <summary>
+/// One entry of a message pack.
+/// </summary>
+public class MsgPackItem
+{
+}
