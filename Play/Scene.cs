@@ -144,7 +144,7 @@ public static class Scene
     }
 
     /// <summary>A treat prefab: a trigger circle with its bubble, its sprite and its broken sprite (hidden).</summary>
-    private static GameObject Treat<T>(string name, Transform prefabs) where T : Droplet
+    public static GameObject Treat<T>(string name, Transform prefabs) where T : Droplet
     {
         GameObject treat = Make(name, prefabs, Vector3.zero);
         treat.AddComponent<Rigidbody2D>();

@@ -197,8 +197,9 @@ public class GameTests : SceneTest
     public void WrappingEveryTreatOfALevelChangesLevel()
     {
         Calm();
-        WrapNextTreat();
+        Droplet first = WrapNextTreat();
         Droplet second = WrapNextTreat();
+        Assert.Contains(new[] { first, second }, t => t is DefaultNamespace.SunDroplet);
         Assert.Equal(0, ScoreManager.Instance.score);
         Wait(0.1f);
         Assert.False(Arrow.activeSelf);
