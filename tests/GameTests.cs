@@ -96,21 +96,29 @@ public class GameTests : SceneTest
     }
 
     [Fact]
-    public void FreeBubblesRiseAreToastedAndLeavingTheLiveZoneRemovesThem()
+    public void FreeBubblesRiseUpToTheSpeedCapAndLeavingTheLiveZoneRemovesThem()
     {
+        Calm();
         DropletSpawner.Instance.spawnInterval = 100f;
-        Play("wait 1.5", "aim 960 1000", "press", "wait 0.2", "release", "wait 1");
+        float launchSpeed = 0f;
+        BubbleManager.Instance.OnBubbleReleasedEvent += b => launchSpeed = b.GetComponent<Rigidbody2D>().linearVelocity.y;
+        Play("wait 1.5", "aim 960 1000", "press", "wait 0.2", "release", "wait 1.2");
         Assert.Contains("进入LiveZone", Output);
         Bubble bubble = All<Bubble>()[0];
-        Rigidbody2D body = bubble.GetComponent<Rigidbody2D>();
-        float y = bubble.transform.position.y;
-        Wait(0.2f);
-        Assert.True(bubble.transform.position.y > y);
+        Vector2 velocity = bubble.GetComponent<Rigidbody2D>().linearVelocity;
+        Assert.True(velocity.y > launchSpeed + 1f, "buoyancy lifts it");
         // The cap applies before the physics step adds that step's forces.
-        Assert.True(body.linearVelocity.magnitude <= BubbleManager.Instance.maxBubbleSpeed + 0.5f);
-        Assert.NotEqual(0f, body.linearVelocity.x);
+        Assert.InRange(velocity.magnitude, 0f, BubbleManager.Instance.maxBubbleSpeed + 0.25f);
         WaitUntil(() => bubble == null, 10f);
         Assert.Contains("离开LiveZone", Output);
+    }
+
+    [Fact]
+    public void InTheLiveZoneARandomPushMovesFreeBubbles()
+    {
+        DropletSpawner.Instance.spawnInterval = 100f;
+        Play("wait 1.5", "aim 960 1000", "press", "wait 0.2", "release", "wait 0.6");
+        Assert.NotEqual(0f, All<Bubble>()[0].GetComponent<Rigidbody2D>().linearVelocity.x);
     }
 
     [Fact]

@@ -18,9 +18,11 @@ public abstract class SceneTest : IDisposable
         Scene.Build();
     }
 
+    /// <summary>The engine logs what a script throws, as Unity does; here that fails the test.</summary>
     public void Dispose()
     {
         Console.SetOut(console);
+        Xunit.Assert.DoesNotContain("Exception", Output);
     }
 
     protected string Output { get { return output.ToString(); } }

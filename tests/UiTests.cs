@@ -116,7 +116,9 @@ public class UiTests : SceneTest
         Wait(0.05f);
         float done = -1f;
         zoom.UIShow(false, () => done = Time.time);
-        Wait(0.1f);
+        Wait(0.05f);
+        Assert.Equal(1.2f, zoom.transform.localScale.x, 1);
+        Wait(0.05f);
         Assert.Equal(2.4f, zoom.transform.localScale.x, 1);
         Wait(0.1f);
         Assert.Equal(1.8f, zoom.transform.localScale.x, 1);
