@@ -111,10 +111,6 @@ namespace UnityEngine
             {
                 if (!go.destroyed && go.activeInHierarchy)
                 {
-                    if (go is T self)
-                    {
-                        yield return self;
-                    }
                     foreach (Component component in go.components.ToArray())
                     {
                         if (component is T found && !component.destroyed)

@@ -64,10 +64,10 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             T copy = Engine.Clone(original, null);
-            Transform t = CloneRoot(copy).transform;
-            t.position = position;
-            t.rotation = rotation;
-            Engine.AwakeTree(CloneRoot(copy));
+            GameObject root = CloneRoot(copy);
+            root.transform.position = position;
+            root.transform.rotation = rotation;
+            Engine.AwakeTree(root);
             return copy;
         }
 
