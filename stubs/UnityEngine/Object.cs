@@ -100,8 +100,7 @@ namespace UnityEngine
 
     public enum FindObjectsSortMode
     {
-        None,
-        InstanceID
+        None
     }
 
     public class ScriptableObject : Object
