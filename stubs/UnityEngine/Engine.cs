@@ -34,7 +34,7 @@ namespace UnityEngine
 
             foreach (MonoBehaviour behaviour in FindAll<MonoBehaviour>())
             {
-                if (behaviour.enabled && behaviour.awoken && !behaviour.started && !behaviour.destroyed)
+                if (behaviour.enabled && behaviour.awoken && !behaviour.started)
                 {
                     behaviour.started = true;
                     Send(behaviour, "Start");
@@ -208,9 +208,9 @@ namespace UnityEngine
 
         private static void Remove(Object obj)
         {
+            obj.destroyed = true;
             if (obj is GameObject go)
             {
-                go.destroyed = true;
                 foreach (Transform child in go.transform.children.ToArray())
                 {
                     Remove(child.gameObject);
@@ -226,7 +226,6 @@ namespace UnityEngine
             {
                 component.gameObject.components.Remove(component);
             }
-            obj.destroyed = true;
         }
 
         /// <summary>

@@ -86,14 +86,7 @@ namespace UnityEngine
 
         public T GetComponent<T>()
         {
-            foreach (Component component in components)
-            {
-                if (component is T found && !component.destroyed)
-                {
-                    return found;
-                }
-            }
-            return default(T);
+            return (T)(object)GetComponent(typeof(T));
         }
 
         public Component GetComponent(Type type)
