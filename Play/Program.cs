@@ -34,8 +34,8 @@ public static class Program
         }
         switch (words[0])
         {
-            case "aim" when words.Length == 3:
-                Input.SetMousePosition(new Vector3(Number(words[1]), Number(words[2]), 0f));
+            case "aim" when words.Length == 3 && Number(words[1], out float x) && Number(words[2], out float y):
+                Input.SetMousePosition(new Vector3(x, y, 0f));
                 break;
             case "press":
                 Input.SetMouseButton(true);
@@ -43,8 +43,8 @@ public static class Program
             case "release":
                 Input.SetMouseButton(false);
                 break;
-            case "wait" when words.Length == 2:
-                for (int frames = (int)Math.Round(Number(words[1]) / FrameTime); frames > 0; frames--)
+            case "wait" when words.Length == 2 && Number(words[1], out float seconds):
+                for (int frames = (int)Math.Round(seconds / FrameTime); frames > 0; frames--)
                 {
                     Engine.Frame(FrameTime);
                 }
@@ -58,9 +58,9 @@ public static class Program
         }
     }
 
-    private static float Number(string word)
+    private static bool Number(string word, out float value)
     {
-        return float.Parse(word, CultureInfo.InvariantCulture);
+        return float.TryParse(word, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
     }
 
     /// <summary>What the screen would show.</summary>
