@@ -60,7 +60,7 @@ public static class Program
 
     private static bool Number(string word, out float value)
     {
-        return float.TryParse(word, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
+        return float.TryParse(word, CultureInfo.InvariantCulture, out value);
     }
 
     /// <summary>What the screen would show.</summary>
