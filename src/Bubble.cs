@@ -322,7 +322,7 @@ public class Bubble : MonoBehaviour
                 if (distance < triggerDistance)
                 {
                     // 计算相对速度与排斥方向的投影，强调碰撞时的作用
-                    float relativeVelocity = Vector2.Dot(rb.linearVelocity - otherRb.linearVelocity, repulsionDirection);
+                    float relativeVelocity = Vector2.Dot(otherRb.linearVelocity - rb.linearVelocity, repulsionDirection);
 
                     // 归一化排斥力大小，根据与排斥距离的相对位置和相对速度计算最终排斥力
                     float distanceFactor = 1f - (distance / (triggerDistance)); // 计算距离因子

@@ -48,11 +48,15 @@ public class UIZoom : MonoBehaviour
     /// 最终控件缩放大小。
     /// </summary>
     private Vector3 initialScale;
+    private bool initialScaleSet;
 
 
     private void Start()
     {
-        UpdateInitialScale();
+        if (!initialScaleSet)
+        {
+            UpdateInitialScale();
+        }
     }
 
     private void Update()
@@ -63,8 +67,9 @@ public class UIZoom : MonoBehaviour
             SetUIScale(animator.NextFrame(Time.unscaledDeltaTime));
             if (animator.IsDone())
             {
-                animator.DoneCallback?.Invoke();
+                Action doneCallback = animator.DoneCallback;
                 animator = null;
+                doneCallback?.Invoke();
             }
         }
     }
@@ -125,8 +130,9 @@ public class UIZoom : MonoBehaviour
             }
             targetScales[show ? targetScales.Length - 1 : 0] = 1;
            
-            // A superseded animation still gets its callback, so no waiter is left hanging.
-            animator?.DoneCallback?.Invoke();
+            // A superseded animation still gets its callback, so no waiter is left hanging. It is
+            // called once the new animation is in place, so an animation that it starts stands.
+            Animator superseded = animator;
             animator = new Animator()
             {
                 Scales = targetScales,
@@ -134,12 +140,14 @@ public class UIZoom : MonoBehaviour
                 IsShowingUI = show,
                 DoneCallback = doneCallback
             };
+            superseded?.DoneCallback?.Invoke();
         }
         else
         {
             SetUIScale(show ? 1 : 0);
-            animator?.DoneCallback?.Invoke();
+            Animator superseded = animator;
             animator = null;
+            superseded?.DoneCallback?.Invoke();
             doneCallback?.Invoke();
         }
     }
@@ -156,10 +164,11 @@ public class UIZoom : MonoBehaviour
     /// </summary>
     private void UpdateInitialScale(Vector3? scale = null)
     {
+        initialScaleSet = true;
         if (scale == null)
         {
-            // Captured in Start, so all later scales are relative to the scale the object had
-            // then.
+            // Captured in Start, or by an instant change made before Start, so all later scales
+            // are relative to the scale the object had then.
             initialScale = gameObject.transform.localScale;
         }
         else
@@ -172,6 +181,10 @@ public class UIZoom : MonoBehaviour
     /// </summary>
     private void SetUIScale(float scale)
     {
+        if (!initialScaleSet)
+        {
+            UpdateInitialScale();
+        }
         gameObject.transform.localScale = initialScale * scale;
     }
 }

@@ -135,6 +135,26 @@ public class GameTests : SceneTest
     }
 
     [Fact]
+    public void ClosingBubblesArePushedApartHarderThanSeparatingOnes()
+    {
+        Calm();
+        DropletSpawner.Instance.spawnInterval = 100f;
+        Play("wait 1.5");
+        // Two pairs at the same height: the left one closing in, the right one moving apart.
+        Rigidbody2D[] bodies = new[] { -3.3f, -2.7f, 2.7f, 3.3f }.Select(x =>
+            UnityEngine.Object.Instantiate(BubbleManager.Instance.bubblePrefab, new Vector3(x, 0f, 0f), Quaternion.identity).GetComponent<Rigidbody2D>()).ToArray();
+        float[] speeds = { 0.5f, -0.5f, -0.5f, 0.5f };
+        for (int i = 0; i < 4; i++)
+        {
+            bodies[i].linearVelocity = new Vector2(speeds[i], 0f);
+        }
+        Wait(0.05f);
+        float closingGain = bodies[1].linearVelocity.x - bodies[0].linearVelocity.x + 1f;
+        float separatingGain = bodies[3].linearVelocity.x - bodies[2].linearVelocity.x - 1f;
+        Assert.True(separatingGain > 0f && closingGain > separatingGain, $"closing {closingGain}, separating {separatingGain}");
+    }
+
+    [Fact]
     public void TreatsSpawnOneASlotAlongTheTopUntilSpawningStops()
     {
         Play("wait 3.1");

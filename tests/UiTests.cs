@@ -148,6 +148,42 @@ public class UiTests : SceneTest
     }
 
     [Fact]
+    public void AZoomCallbackCanChainTheNextAnimation()
+    {
+        UIZoom zoom = GlobalObject.Instance.dialogBox;
+        Wait(0.05f);
+        int calls = 0;
+        zoom.UIHide(false, () => { if (++calls == 1) zoom.UIShow(); });
+        Wait(0.7f);
+        Assert.Equal(1, calls);
+        Assert.Equal(1f, zoom.transform.localScale.x);
+
+        // Cut short by another animation or by an instant change, the chained one plays all the same.
+        zoom.UIShow(false, () => { if (++calls == 2) zoom.UIHide(); });
+        Wait(0.1f);
+        zoom.UIShow();
+        Wait(0.4f);
+        Assert.Equal(2, calls);
+        Assert.Equal(0f, zoom.transform.localScale.x);
+        zoom.UIShow(false, () => { if (++calls == 3) zoom.UIHide(); });
+        Wait(0.1f);
+        zoom.UIShow(true);
+        Wait(0.4f);
+        Assert.Equal(3, calls);
+        Assert.Equal(0f, zoom.transform.localScale.x);
+    }
+
+    [Fact]
+    public void AnInstantZoomBeforeStartKeepsTheStartingScale()
+    {
+        UIZoom zoom = UnityEngine.Object.Instantiate(GlobalObject.Instance.dialogBox, GlobalObject.Instance.dialogBox.transform.parent);
+        zoom.UIHide(true);
+        Wait(0.05f);
+        zoom.UIShow(true);
+        Assert.Equal(1f, zoom.transform.localScale.x);
+    }
+
+    [Fact]
     public void TextAndBlackScreenWaitsEndWhenShownAndNoLater()
     {
         Wait(1.5f);
