@@ -33,14 +33,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// widgets below all reach the same operator. It is false for a null reference and for
 			// an object the engine has already destroyed, so graphs must not replace it with a
 			// plain reference check.
-			bool __b_retval = (bool)obj;
+			bool result = obj;
 			// A generic type with a value type argument, bool here, must be instantiated in code
 			// so the ahead-of-time compiler emits it. The null constructor argument only names the
 			// type, and the generic arguments must match the operator's signature exactly: one
 			// Object in, bool out.
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -53,13 +53,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// UnityEngine.Object overloads ==, so this references the engine's comparison and not
 			// reference equality. For example, a destroyed widget compared with null yields true
 			// here, but false under object.ReferenceEquals.
-			bool __b_retval = obj == obj1;
+			bool result = obj == obj1;
 			// Two Object parameters and a bool result give the binary shape shared by == and !=.
 			// If this instantiation is dropped, the equality stubs lose their invoker while the
 			// truth test stubs still work.
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -69,10 +69,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object obj1 = default(Object);
 			// != is referenced separately from ==, because the language requires the pair to be
 			// declared together but the linker can keep one and strip the other.
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -82,10 +82,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// type. The method names follow the pattern widget_operator, and because the class is
 			// partial, a new name must stay unique across every part of AotStubs.
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -93,10 +93,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -104,10 +104,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -116,10 +116,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object obj = default(Object);
 			// The same null-or-destroyed truth test applies to GridLayoutGroup. Its result is
 			// discarded.
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -127,10 +127,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -138,20 +138,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -159,10 +159,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -170,10 +170,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -185,10 +185,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -196,10 +196,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -207,20 +207,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -228,10 +228,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -239,10 +239,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -253,10 +253,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -264,10 +264,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -275,20 +275,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -296,10 +296,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -307,20 +307,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Mask_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -328,10 +328,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -339,10 +339,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -353,10 +353,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -364,10 +364,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -375,20 +375,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_RawImage_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -396,10 +396,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -407,20 +407,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -428,10 +428,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -439,20 +439,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -460,10 +460,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -471,20 +471,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -492,10 +492,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -503,10 +503,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -517,10 +517,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -528,10 +528,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -539,20 +539,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -560,10 +560,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -571,20 +571,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -592,10 +592,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -603,10 +603,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -618,10 +618,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -629,10 +629,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -640,10 +640,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -654,10 +654,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
 			Object obj = default(Object);
-			bool __b_retval = (bool)obj;
-			var __c = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -665,10 +665,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj == obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj == obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -676,10 +676,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object obj = default(Object);
 			Object obj1 = default(Object);
-			bool __b_retval = obj != obj1;
-			var __c = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase) __c).Invoke(null, obj, obj1);
-			((InvokerBase) __c).Invoke(null);
+			bool result = obj != obj1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, obj, obj1);
+			invoker.Invoke(null);
 		}
 	}
 }
