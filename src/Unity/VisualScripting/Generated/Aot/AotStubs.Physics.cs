@@ -20,11 +20,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's == operator, which ConfigurableJoint inherits. The method name
             // records which type the stub covers, while the operand types follow the type that
             // declares the operator.
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // This comparison is what references the operator. With Unity's operator, null == null
             // gives true, and so does comparing a destroyed object with null.
-            var test_2 = test_0 == test_1;
+            var result = left == right;
             {
                 // The generic arguments must match the operator's signature exactly:
                 // (UnityEngine.Object, UnityEngine.Object) -> bool. Generic code is compiled per
@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
                 // The invoker is called once with the operands and once without them, so both
                 // Invoke overloads of this instantiation are referenced and kept, not just one.
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -41,14 +41,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ConfigurableJoint_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // This is the counterpart of the == stub above. With Unity's operator, null != null
             // gives false.
-            var test_2 = test_0 != test_1;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -56,10 +56,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ConstantForce_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
+            UnityEngine.Object target = null;
             // The explicit cast applies UnityEngine.Object's implicit bool operator. That operator
             // returns false for null and for destroyed objects, so (bool)null here is false.
-            var test_1 = (bool)test_0;
+            var result = (bool)target;
             {
                 // A one-operand conversion needs the two-type-argument shape (UnityEngine.Object
                 // -> bool). This is a different instantiation from the (Object, Object) -> bool
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
                 // As with the comparison stubs, both the call with an operand and the call without
                 // one are made so that each Invoke overload of this instantiation is generated.
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -75,12 +75,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ConstantForce_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -88,12 +88,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ConstantForce_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -101,11 +101,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_FixedJoint_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -113,12 +113,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_FixedJoint_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -126,12 +126,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_FixedJoint_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -139,11 +139,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_HingeJoint_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -151,12 +151,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_HingeJoint_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -164,12 +164,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_HingeJoint_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -181,11 +181,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Joint_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -193,12 +193,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Joint_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -206,12 +206,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Joint_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -219,11 +219,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MeshCollider_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -231,12 +231,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MeshCollider_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -244,12 +244,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MeshCollider_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -257,11 +257,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PhysicsMaterial_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -269,12 +269,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PhysicsMaterial_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -282,12 +282,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PhysicsMaterial_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -295,11 +295,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -307,12 +307,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -320,12 +320,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -333,11 +333,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SphereCollider_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -345,12 +345,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SphereCollider_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -358,12 +358,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SphereCollider_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -371,11 +371,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SpringJoint_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -383,12 +383,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SpringJoint_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -396,19 +396,19 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SpringJoint_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
 
         /// <summary>
         /// This stub uses the operand's own type, while the conversion stubs next to it use
-        /// UnityEngine.Object. Changing test_0 to UnityEngine.Object would not compile, because a
+        /// UnityEngine.Object. Changing target to UnityEngine.Object would not compile, because a
         /// struct does not derive from it.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
@@ -417,14 +417,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // RaycastHit2D is a struct that declares its own implicit bool operator, so here the
             // operand keeps its real type rather than UnityEngine.Object. A default-constructed
             // hit has no collider, and it converts to false.
-            UnityEngine.RaycastHit2D test_0 = new UnityEngine.RaycastHit2D();
-            var test_1 = (bool)test_0;
+            UnityEngine.RaycastHit2D target = new UnityEngine.RaycastHit2D();
+            var result = (bool)target;
             {
                 // RaycastHit2D is a value type, so this instantiation cannot share compiled code
                 // with the reference-type instantiations around it. It needs its own reference
                 // here to be generated.
                 var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -432,11 +432,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -444,12 +444,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -457,12 +457,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -470,11 +470,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Collider2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -482,12 +482,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Collider2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -495,12 +495,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Collider2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -508,11 +508,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CustomCollider2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -520,12 +520,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CustomCollider2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -533,12 +533,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CustomCollider2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -546,11 +546,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CircleCollider2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -558,12 +558,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CircleCollider2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -571,12 +571,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CircleCollider2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -584,11 +584,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CapsuleCollider2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -596,12 +596,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CapsuleCollider2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -609,12 +609,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CapsuleCollider2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -622,11 +622,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EdgeCollider2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -634,12 +634,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EdgeCollider2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -647,12 +647,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EdgeCollider2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -660,11 +660,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_BoxCollider2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -672,12 +672,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_BoxCollider2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -685,12 +685,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_BoxCollider2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -698,11 +698,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PolygonCollider2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -710,12 +710,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PolygonCollider2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -723,12 +723,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PolygonCollider2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -736,11 +736,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CompositeCollider2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
@@ -748,12 +748,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CompositeCollider2D_op_Equality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 == test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left == right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -761,12 +761,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CompositeCollider2D_op_Inequality()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            UnityEngine.Object test_1 = (UnityEngine.Object)null;
-            var test_2 = test_0 != test_1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var result = left != right;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0, test_1);
+                invoker.Invoke(null, left, right);
                 invoker.Invoke(null);
             }
         }
@@ -774,11 +774,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Joint2D_op_Implicit()
         {
-            UnityEngine.Object test_0 = (UnityEngine.Object)null;
-            var test_1 = (bool)test_0;
+            UnityEngine.Object target = null;
+            var result = (bool)target;
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-                invoker.Invoke(null, test_0);
+                invoker.Invoke(null, target);
                 invoker.Invoke(null);
             }
         }
