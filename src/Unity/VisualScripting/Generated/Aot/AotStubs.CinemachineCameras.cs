@@ -28,19 +28,18 @@ namespace Unity.VisualScripting.Generated.Aot
       var a = default(global::UnityEngine.Object);
       // Using the operator directly references the op_Implicit method itself, keeping it in the
       // build for reflection to find. With a null, this yields false.
-      var r0 = (bool)a;
+      var result = (bool)a;
       // StaticFunctionInvoker's type arguments list the parameter types and then the return type:
       // one UnityEngine.Object in, bool out, matching op_Implicit. Naming this closed generic type
       // in compiled code makes the ahead-of-time compiler emit it, because an AOT build cannot
-      // generate a new generic instantiation at runtime. The cast ties the null to the MethodInfo
-      // constructor overload.
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
+      // generate a new generic instantiation at runtime.
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
       // The target is null because the operator is static. One argument follows, matching the
       // operator's single parameter.
-      i0.Invoke((object)null, (object)a);
+      invoker.Invoke(null, a);
       // A second call passes the target alone, so Invoke is referenced both with and without
       // operands for this closed invoker type.
-      i0.Invoke((object)null);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -54,15 +53,15 @@ namespace Unity.VisualScripting.Generated.Aot
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
       // This direct use references op_Equality so the stripper cannot drop it.
-      var r0 = a == b;
+      var result = a == b;
       // Two parameter types and then the bool return type, in the same order as op_Equality's
       // parameters.
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
       // The target is null for the static operator, then both operands in declaration order.
-      i0.Invoke((object)null, (object)a, (object)b);
+      invoker.Invoke(null, a, b);
       // The target-only call mirrors the one in the truth-test stub and covers the same Invoke
       // shape for the two-parameter invoker.
-      i0.Invoke((object)null);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -76,12 +75,12 @@ namespace Unity.VisualScripting.Generated.Aot
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
       // This direct use references op_Inequality itself.
-      var r0 = a != b;
+      var result = a != b;
       // The invoker has the same shape as the equality one. It is repeated here so each stub
       // stands alone when stubs are added or removed.
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -93,10 +92,10 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Cinemachine_CinemachineMixingCamera_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -104,10 +103,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -115,10 +114,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -129,10 +128,10 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Cinemachine_CinemachinePath_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -140,10 +139,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -151,20 +150,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachinePipeline_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -172,10 +171,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -183,20 +182,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachinePixelPerfect_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -204,10 +203,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -215,20 +214,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineSmoothPath_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -236,10 +235,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -247,20 +246,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineStateDrivenCamera_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -268,10 +267,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -279,20 +278,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineStoryboard_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -300,10 +299,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -311,20 +310,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineTargetGroup_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -332,10 +331,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -343,20 +342,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineVirtualCamera_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -364,10 +363,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -375,10 +374,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -389,10 +388,10 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Cinemachine_Cinemachine3rdPersonFollow_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -400,10 +399,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -411,20 +410,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -432,10 +431,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -443,20 +442,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineComposer_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -464,10 +463,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -475,20 +474,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineFramingTransposer_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -496,10 +495,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -507,20 +506,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineGroupComposer_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -528,10 +527,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -539,20 +538,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineHardLockToTarget_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -560,10 +559,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -571,20 +570,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineHardLookAt_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -592,10 +591,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -603,20 +602,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachineOrbitalTransposer_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -624,10 +623,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -635,20 +634,20 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
     public static void Cinemachine_CinemachinePOV_op_Implicit()
     {
       var a = default(global::UnityEngine.Object);
-      var r0 = (bool)a;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a);
-      i0.Invoke((object)null);
+      var result = (bool)a;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -656,10 +655,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a == b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a == b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -667,10 +666,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var a = default(global::UnityEngine.Object);
       var b = default(global::UnityEngine.Object);
-      var r0 = a != b;
-      var i0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>((global::System.Reflection.MethodInfo)null);
-      i0.Invoke((object)null, (object)a, (object)b);
-      i0.Invoke((object)null);
+      var result = a != b;
+      var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
   }
 }
