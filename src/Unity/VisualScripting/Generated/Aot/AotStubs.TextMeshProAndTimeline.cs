@@ -24,12 +24,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator is declared on UnityEngine.Object, so that is the instantiation the
             // reflection path asks for. Changing the type argument to the derived class would keep
             // the wrong instantiation.
-            var TMP_StyleSheetbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             // Both Invoke overloads are called, one with explicit arguments and one with only the
             // target, so that each call shape a visual script may take has its code generated
             // ahead of time.
-            TMP_StyleSheetbooldelegateInvoker2.Invoke(default, arg0);
-            TMP_StyleSheetbooldelegateInvoker2.Invoke(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The three type arguments match the operator's declared signature, two
             // UnityEngine.Object operands and a bool result. This keeps a single shared
             // instantiation for every derived type listed here.
-            var TMP_StyleSheetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TMP_StyleSheetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TMP_StyleSheetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -65,9 +65,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var boolResult1 = arg0 != arg1;
             // This is the same two-argument invoker instantiation as the equality stub. The
             // operator name is what differs, not the generic shape.
-            var TMP_StyleSheetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TMP_StyleSheetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TMP_StyleSheetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // to reference the operator.
             TMP_SubMesh arg0 = null;
             var boolResult1 = (bool)arg0;
-            var TMP_SubMeshbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            TMP_SubMeshbooldelegateInvoker2.Invoke(default, arg0);
-            TMP_SubMeshbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -97,9 +97,9 @@ namespace Unity.VisualScripting.Generated.Aot
             TMP_SubMesh arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var TMP_SubMeshboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TMP_SubMeshboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TMP_SubMeshboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -111,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot
             TMP_SubMesh arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var TMP_SubMeshboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TMP_SubMeshboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TMP_SubMeshboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             TMP_SubMeshUI arg0 = null;
             var boolResult1 = (bool)arg0;
-            var TMP_SubMeshUIbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            TMP_SubMeshUIbooldelegateInvoker2.Invoke(default, arg0);
-            TMP_SubMeshUIbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -139,9 +139,9 @@ namespace Unity.VisualScripting.Generated.Aot
             TMP_SubMeshUI arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var TMP_SubMeshUIboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TMP_SubMeshUIboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TMP_SubMeshUIboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
             TMP_SubMeshUI arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var TMP_SubMeshUIboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TMP_SubMeshUIboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TMP_SubMeshUIboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -167,9 +167,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             TMP_Text arg0 = null;
             var boolResult1 = (bool)arg0;
-            var TMP_TextbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            TMP_TextbooldelegateInvoker2.Invoke(default, arg0);
-            TMP_TextbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             TMP_Text arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var TMP_TextboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TMP_TextboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TMP_TextboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
             TMP_Text arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var TMP_TextboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TMP_TextboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TMP_TextboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type is written out in full rather than relying on a using directive.
             UnityEngine.Timeline.ActivationTrack arg0 = null;
             var boolResult1 = (bool)arg0;
-            var ActivationTrackbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ActivationTrackbooldelegateInvoker2.Invoke(default, arg0);
-            ActivationTrackbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -226,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.ActivationTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var ActivationTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ActivationTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            ActivationTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.ActivationTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var ActivationTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ActivationTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            ActivationTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.AnimationPlayableAsset arg0 = null;
             var boolResult1 = (bool)arg0;
-            var AnimationPlayableAssetbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            AnimationPlayableAssetbooldelegateInvoker2.Invoke(default, arg0);
-            AnimationPlayableAssetbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.AnimationPlayableAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var AnimationPlayableAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            AnimationPlayableAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            AnimationPlayableAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.AnimationPlayableAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var AnimationPlayableAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            AnimationPlayableAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            AnimationPlayableAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -294,9 +294,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.AnimationTrack arg0 = null;
             var boolResult1 = (bool)arg0;
-            var AnimationTrackbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            AnimationTrackbooldelegateInvoker2.Invoke(default, arg0);
-            AnimationTrackbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.AnimationTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var AnimationTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            AnimationTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            AnimationTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.AnimationTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var AnimationTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            AnimationTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            AnimationTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.TimelineAsset arg0 = null;
             var boolResult1 = (bool)arg0;
-            var TimelineAssetbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            TimelineAssetbooldelegateInvoker2.Invoke(default, arg0);
-            TimelineAssetbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.TimelineAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var TimelineAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TimelineAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TimelineAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -363,9 +363,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.TimelineAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var TimelineAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TimelineAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TimelineAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -376,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.TrackAsset arg0 = null;
             var boolResult1 = (bool)arg0;
-            var TrackAssetbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            TrackAssetbooldelegateInvoker2.Invoke(default, arg0);
-            TrackAssetbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.TrackAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var TrackAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TrackAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TrackAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -404,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.TrackAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var TrackAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            TrackAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            TrackAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -417,9 +417,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.AudioPlayableAsset arg0 = null;
             var boolResult1 = (bool)arg0;
-            var AudioPlayableAssetbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            AudioPlayableAssetbooldelegateInvoker2.Invoke(default, arg0);
-            AudioPlayableAssetbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.AudioPlayableAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var AudioPlayableAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            AudioPlayableAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            AudioPlayableAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -445,9 +445,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.AudioPlayableAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var AudioPlayableAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            AudioPlayableAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            AudioPlayableAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -458,9 +458,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.AudioTrack arg0 = null;
             var boolResult1 = (bool)arg0;
-            var AudioTrackbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            AudioTrackbooldelegateInvoker2.Invoke(default, arg0);
-            AudioTrackbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -472,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.AudioTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var AudioTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            AudioTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            AudioTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -486,9 +486,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.AudioTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var AudioTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            AudioTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            AudioTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -499,9 +499,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.ControlPlayableAsset arg0 = null;
             var boolResult1 = (bool)arg0;
-            var ControlPlayableAssetbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ControlPlayableAssetbooldelegateInvoker2.Invoke(default, arg0);
-            ControlPlayableAssetbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.ControlPlayableAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var ControlPlayableAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ControlPlayableAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            ControlPlayableAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.ControlPlayableAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var ControlPlayableAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ControlPlayableAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            ControlPlayableAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.ControlTrack arg0 = null;
             var boolResult1 = (bool)arg0;
-            var ControlTrackbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            ControlTrackbooldelegateInvoker2.Invoke(default, arg0);
-            ControlTrackbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -554,9 +554,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.ControlTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var ControlTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ControlTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            ControlTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.ControlTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var ControlTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            ControlTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            ControlTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.Marker arg0 = null;
             var boolResult1 = (bool)arg0;
-            var MarkerbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            MarkerbooldelegateInvoker2.Invoke(default, arg0);
-            MarkerbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.Marker arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var MarkerboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            MarkerboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            MarkerboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -609,9 +609,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.Marker arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var MarkerboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            MarkerboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            MarkerboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -622,9 +622,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.MarkerTrack arg0 = null;
             var boolResult1 = (bool)arg0;
-            var MarkerTrackbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            MarkerTrackbooldelegateInvoker2.Invoke(default, arg0);
-            MarkerTrackbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -636,9 +636,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.MarkerTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var MarkerTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            MarkerTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            MarkerTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -650,9 +650,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.MarkerTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var MarkerTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            MarkerTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            MarkerTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.SignalAsset arg0 = null;
             var boolResult1 = (bool)arg0;
-            var SignalAssetbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            SignalAssetbooldelegateInvoker2.Invoke(default, arg0);
-            SignalAssetbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -677,9 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.SignalAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var SignalAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            SignalAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            SignalAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -691,9 +691,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.SignalAsset arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var SignalAssetboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            SignalAssetboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            SignalAssetboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.SignalEmitter arg0 = null;
             var boolResult1 = (bool)arg0;
-            var SignalEmitterbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            SignalEmitterbooldelegateInvoker2.Invoke(default, arg0);
-            SignalEmitterbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -718,9 +718,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.SignalEmitter arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var SignalEmitterboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            SignalEmitterboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            SignalEmitterboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -732,9 +732,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.SignalEmitter arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var SignalEmitterboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            SignalEmitterboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            SignalEmitterboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -745,9 +745,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.SignalReceiver arg0 = null;
             var boolResult1 = (bool)arg0;
-            var SignalReceiverbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            SignalReceiverbooldelegateInvoker2.Invoke(default, arg0);
-            SignalReceiverbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -759,9 +759,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.SignalReceiver arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var SignalReceiverboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            SignalReceiverboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            SignalReceiverboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -773,9 +773,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.SignalReceiver arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var SignalReceiverboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            SignalReceiverboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            SignalReceiverboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -786,9 +786,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Timeline.SignalTrack arg0 = null;
             var boolResult1 = (bool)arg0;
-            var SignalTrackbooldelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            SignalTrackbooldelegateInvoker2.Invoke(default, arg0);
-            SignalTrackbooldelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -800,9 +800,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.SignalTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 == arg1;
-            var SignalTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            SignalTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            SignalTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -815,9 +815,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Timeline.SignalTrack arg0 = null;
             UnityEngine.Object arg1 = null;
             var boolResult1 = arg0 != arg1;
-            var SignalTrackboolobjectdelegateInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            SignalTrackboolobjectdelegateInvoker2.Invoke(default, arg0, arg1);
-            SignalTrackboolobjectdelegateInvoker2.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
     }
