@@ -41,11 +41,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unit_op_Implicit()
         {
-            // The cast calls UnityEngine.Object's implicit bool operator, which yields false both
+            // This calls UnityEngine.Object's implicit bool operator, which yields false both
             // for a null reference and for an object that has been destroyed. With target1 null,
             // result is false. The invoker's type arguments are the single operand followed by the
             // bool result, one fewer than the comparison stubs use.
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void Unit_op_Equality()
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnitBase_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void UnitBase_op_Equality()
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void VisualEffect_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void VisualEffect_op_Equality()
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void GlobalAudioPlayer_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void GlobalAudioPlayer_op_Equality()
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void GlobalInfo_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void GlobalInfo_op_Equality()
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void GlobalObject_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void GlobalObject_op_Equality()
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void CardItemList_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void CardItemList_op_Equality()
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void MsgPackList_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void MsgPackList_op_Equality()
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BattleController_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void BattleController_op_Equality()
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void DialogManager_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void DialogManager_op_Equality()
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void GameCameraManager_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void GameCameraManager_op_Equality()
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void GameLevelController_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void GameLevelController_op_Equality()
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void LTToastManager_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void LTToastManager_op_Equality()
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void MainMenuController_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void MainMenuController_op_Equality()
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void RegionManager_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void RegionManager_op_Equality()
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SceneController_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void SceneController_op_Equality()
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SettingPanelController_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void SettingPanelController_op_Equality()
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SettingPanelController_InLevel_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void SettingPanelController_InLevel_op_Equality()
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnitManager_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
         [Preserve]
         public static void UnitManager_op_Equality()
@@ -351,13 +351,13 @@ namespace Unity.VisualScripting.Generated.Aot
         }
         /// <summary>
         /// AudioPlayerPool has a truth-test stub and no comparison stubs in this class. The bool
-        /// cast is kept for it here, and its == and != rely on the UnityEngine.Object
+        /// test is kept for it here, and its == and != rely on the UnityEngine.Object
         /// instantiations referenced by the other stubs.
         /// </summary>
         [Preserve]
         public static void AudioPlayerPool_op_Implicit()
         {
-            UnityEngine.Object target1 = null;bool result=(bool)target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
+            UnityEngine.Object target1 = null;bool result=target1;var invoker=new StaticFunctionInvoker<UnityEngine.Object,bool>(null);invoker.Invoke(null,target1);invoker.Invoke(null);
         }
     }
 }
