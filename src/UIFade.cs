@@ -16,7 +16,7 @@ public class UIFade : MonoBehaviour
     public float y_position;
 
     private CanvasGroup canvasGroup;
-    private RectTransform childrectransform;
+    private RectTransform rectTransform;
 
     private float alpha = 0f;
     private float y_old;
@@ -33,7 +33,7 @@ public class UIFade : MonoBehaviour
     {
         instance = this;
         canvasGroup = GetComponent<CanvasGroup>();
-        childrectransform = GetComponent<RectTransform>();
+        rectTransform = GetComponent<RectTransform>();
         alpha = canvasGroup.alpha;
     }
 
@@ -56,19 +56,19 @@ public class UIFade : MonoBehaviour
         // instead.
         if (moveSpeed != 0f)
         {
-            y_old = childrectransform.localPosition.y;
+            y_old = rectTransform.localPosition.y;
 
-            if (Mathf.Abs(y_position - y_old) >= 0.0001f)//测试发现如果y_position直接赋值给childrectransform.localPosition.y会出现不同步的情况，所以用y_old做一下计算
+            if (Mathf.Abs(y_position - y_old) >= 0.0001f)//测试发现如果y_position直接赋值给rectTransform.localPosition.y会出现不同步的情况，所以用y_old做一下计算
             {
-                y_new = Mathf.Lerp(childrectransform.localPosition.y, y_position,
+                y_new = Mathf.Lerp(rectTransform.localPosition.y, y_position,
                         moveSpeed * Time.deltaTime);
 
                 // Only the y delta is added, so x and z stay where other code put them.
-                childrectransform.localPosition += new Vector3(0, y_new - y_old, 0);
+                rectTransform.localPosition += new Vector3(0, y_new - y_old, 0);
             }
             else
             {
-                childrectransform.localPosition += new Vector3(0, y_position - y_old, 0);
+                rectTransform.localPosition += new Vector3(0, y_position - y_old, 0);
             }
         }
     }
@@ -83,7 +83,7 @@ public class UIFade : MonoBehaviour
         // With zero speed, Update will not move, so the jump to Y happens here.
         if(speed==0f)
         {
-            childrectransform.localPosition += new Vector3(0, Y - childrectransform.localPosition.y, 0);
+            rectTransform.localPosition += new Vector3(0, Y - rectTransform.localPosition.y, 0);
         }
         moveSpeed = speed;
     }
@@ -94,11 +94,11 @@ public class UIFade : MonoBehaviour
     /// true为默认消失
     /// false不消失，2次调用后隐藏
     /// </summary>
-    public void UIShow( bool b = false ,float rate = 0.8f)
+    public void UIShow( bool blockRaycasts = false ,float rate = 0.8f)
     {
         canvasGroup.interactable = true;
         alpha = rate;
-        canvasGroup.blocksRaycasts = b;
+        canvasGroup.blocksRaycasts = blockRaycasts;
     }
 
     public void UIShowDefault()
@@ -135,12 +135,12 @@ public class UIFade : MonoBehaviour
         canvasGroup.interactable = false;
         canvasGroup.blocksRaycasts = false;
     }
-    public void UIShowInstant(bool b = false, float rate = 0.8f)
+    public void UIShowInstant(bool blockRaycasts = false, float rate = 0.8f)
     {
         canvasGroup.alpha = rate;
         alpha = rate;
 
         canvasGroup.interactable = true;
-        canvasGroup.blocksRaycasts = b;
+        canvasGroup.blocksRaycasts = blockRaycasts;
     }
 }
