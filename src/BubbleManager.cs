@@ -81,11 +81,11 @@ public class BubbleManager : UnitySingleton<BubbleManager>
     /// <summary>
     /// 切换控制模式
     /// </summary>
-    public void SwitchToAutoMode(bool b, bool showTowards = false)
+    public void SwitchToAutoMode(bool playerControlled, bool showTowards = false)
     {
         // true hands control to the player despite the method name; false takes it away and
         // releases any bubble still being blown.
-        if(b)
+        if(playerControlled)
         {
             towardPointObject.transform.GetChild(0).gameObject.SetActive(showTowards);
             isPlayerControlled = true;
