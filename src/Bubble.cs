@@ -97,8 +97,6 @@ public class Bubble : MonoBehaviour
 
         if (combinedDroplet != null)
         {
-            Rigidbody2D bubbleRb = GetComponent<Rigidbody2D>();
-
             // 计算吸引方向和距离
             Vector2 direction = (combinedDroplet.transform.position - transform.position);
             float distance = direction.magnitude;
@@ -118,14 +116,14 @@ public class Bubble : MonoBehaviour
                 }
 
                 // 设置朝向目标液滴方向的速度
-                bubbleRb.linearVelocity = direction.normalized * adjustedGravityForce;
+                rb.linearVelocity = direction.normalized * adjustedGravityForce;
 
             }
             else
             {
                 // 气泡已经非常接近目标液滴，直接移动到目标位置并停止
                 transform.position = combinedDroplet.transform.position;
-                bubbleRb.linearVelocity = Vector2.zero;
+                rb.linearVelocity = Vector2.zero;
                 // isCombined is set first, so the next FixedUpdate does no further merge work.
                 CompleteMerge();
             }
@@ -218,8 +216,7 @@ public class Bubble : MonoBehaviour
         }
 
         // 应用扰动力
-        Vector2 moveDirection = currentDisturbance;
-        rb.AddForce(moveDirection);
+        rb.AddForce(currentDisturbance);
     }
 
     // 根据气泡大小更新质量
