@@ -16,7 +16,7 @@ public class LTToast : MonoBehaviour
     /// <summary>
     /// Seconds the notice stays up, and also the wait after hiding before ExitDone runs.
     /// </summary>
-    private float duringTime = 0.5f;
+    private float duringTime = DURING_SHOR;
 
 
     /// <summary>
