@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // referenced directly rather than only through the invoker. With both operands null it
             // yields true. Unity's operator also counts a destroyed object as equal to null,
             // unlike a plain reference comparison.
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             // The null constructor argument means this stub looks up no method at all. What
             // matters is that the closed generic type StaticFunctionInvoker<UnityEngine.Object,
             // UnityEngine.Object, System.Boolean> appears in compiled code. Ahead-of-time
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param_1 = default;
             // With both operands null this evaluates to false. A destroyed object compared against
             // null would give false here as well, for the same reason == treats them as equal.
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             // Inequality needs the same invoker shape as equality, two Objects in and a Boolean
             // out. The instantiation is written out again so each stub stands on its own if the
             // other is removed.
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit cast goes through UnityEngine.Object's implicit Boolean conversion.
             // That conversion returns false for a null reference, as here, and also for an object
             // that has been destroyed even though the reference itself is not null.
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             // One operand and one result, so this is the two-parameter instantiation of the
             // invoker. It is a different closed type from the three-parameter one the comparison
             // stubs keep, so both shapes need their own reference.
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIRenderer_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -139,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -278,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -299,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -336,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -432,7 +432,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WindZone_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Febucci_UI_Examples_TAnimSoundWriter_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -491,7 +491,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DG_Tweening_DOTweenAnimation_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AudioList_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -571,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ButtonAudioPlayer_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -582,7 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void InstantAudioPlayer_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -635,7 +635,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SliderAudioPlayer_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 == param_1;
+            var result = param_0 == param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object param_0 = default;
             UnityEngine.Object param_1 = default;
-            var __result = param_0 != param_1;
+            var result = param_0 != param_1;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0, param_1);
             invoker.Invoke(null);
@@ -667,7 +667,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AutoDisappear_op_Implicit()
         {
             UnityEngine.Object param_0 = default;
-            var __result = (System.Boolean)param_0;
+            var result = (System.Boolean)param_0;
             var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, param_0);
             invoker.Invoke(null);
